@@ -5,6 +5,8 @@ namespace App.Tables
 {
 	internal partial class EntryTable
 	{
+		internal readonly List<TableRow> o0ZeA1q776;
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public EntryTable()
 		{
