@@ -8,7 +8,7 @@ namespace App.Example
 		private static void Main()
 		{
 			// One line a row, every value in the order the TableRow constructor takes it.
-			foreach (TableRow row in new EntryTable().o0ZeA1q776)
+			foreach (TableRow row in new EntryTable().Rows)
 			{
 				string name = row.Name == null ? "null" : new string(row.Name);
 				Console.WriteLine(string.Join(", ", row.Group, name, row.Kind, row.Size, row.Code, row.AddressLow, row.AddressHigh, row.EncodedLow, row.EncodedHigh, row.Value, row.Flag));

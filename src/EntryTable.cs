@@ -5,7 +5,7 @@ namespace App.Tables
 {
 	internal partial class EntryTable
 	{
-		internal readonly List<TableRow> o0ZeA1q776;
+		internal readonly List<TableRow> Rows;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public EntryTable()
@@ -142,7 +142,7 @@ namespace App.Tables
 			// The closing row has first argument 0 and a null name, unlike every other row.
 			// Anything walking the list meets it last and must allow for the null name.
 			list.Add(new TableRow(0, null, 0, 0, 0, 0u, 0u, 0u, 0u, 0u, false));
-			this.o0ZeA1q776 = list;
+			this.Rows = list;
 		}
 	}
 }

@@ -10,7 +10,7 @@ namespace App.Tests
 		[Fact]
 		public void BuildsTheTableOfRows()
 		{
-			List<TableRow> rows = new EntryTable().o0ZeA1q776;
+			List<TableRow> rows = new EntryTable().Rows;
 
 			Assert.Equal(101, rows.Count);
 			Assert.Equal(2, rows[0].Group);
