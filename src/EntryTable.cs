@@ -85,8 +85,8 @@ namespace App.Tables
 			// 65536 + 15 × 256 = 69376. The 226 row below uses base 131072 to give 134912.
 			list.Add(new TableRow(2, StringTable.f8I33YLLUx(218).ToCharArray(), 16, 4, 220, 0u, 15u, 65536u, 69376u, 11u, false));
 			list.Add(new TableRow(2, StringTable.f8I33YLLUx(226).ToCharArray(), 16, 2, 188, 0u, 15u, 131072u, 134912u, 11u, false));
-			// Each row from here to 89 allows exactly one address. The seventh argument is 0 and
-			// the eighth equals the ninth, stepping by 256 from one row to the next.
+			// Each row from here to index 73 allows exactly one address. The seventh argument is 0
+			// and the eighth equals the ninth, stepping by 256 from one row to the next.
 			list.Add(new TableRow(2, StringTable.f8I33YLLUx(234).ToCharArray(), 1, 1, 7, 0u, 0u, 0u, 0u, 9u, false));
 			list.Add(new TableRow(2, StringTable.f8I33YLLUx(244).ToCharArray(), 1, 1, 7, 0u, 0u, 256u, 256u, 9u, false));
 			list.Add(new TableRow(2, StringTable.f8I33YLLUx(254).ToCharArray(), 1, 1, 7, 0u, 0u, 512u, 512u, 9u, false));
@@ -123,7 +123,7 @@ namespace App.Tables
 			list.Add(new TableRow(1, StringTable.f8I33YLLUx(38).ToCharArray(), 1, 1, 65, 0u, 2047u, 524288u, 1048320u, 8u, true));
 			list.Add(new TableRow(1, StringTable.f8I33YLLUx(38).ToCharArray(), 16, 2, 129, 0u, 2047u, 524288u, 1048320u, 63u, false));
 			list.Add(new TableRow(1, StringTable.f8I33YLLUx(48).ToCharArray(), 16, 2, 130, 0u, 32767u, 0u, 8388352u, 63u, false));
-			// The same names as the second family's rows 54 to 60 carry different fifth arguments
+			// The same names as the rows at indexes 37 to 44 carry different fifth arguments
 			// here (144 against 160). Both the first argument and the name are needed to pick a
 			// row.
 			list.Add(new TableRow(1, StringTable.f8I33YLLUx(56).ToCharArray(), 16, 2, 144, 0u, 32767u, 0u, 8388352u, 63u, false));
@@ -134,7 +134,7 @@ namespace App.Tables
 			list.Add(new TableRow(1, StringTable.f8I33YLLUx(106).ToCharArray(), 16, 2, 149, 0u, 32767u, 0u, 8388352u, 63u, false));
 			list.Add(new TableRow(1, StringTable.f8I33YLLUx(116).ToCharArray(), 16, 2, 150, 0u, 32767u, 0u, 8388352u, 63u, false));
 			list.Add(new TableRow(1, StringTable.f8I33YLLUx(126).ToCharArray(), 16, 2, 151, 0u, 32767u, 0u, 8388352u, 63u, false));
-			// Identical to row 66 apart from the first argument. Row 104 likewise matches row 39.
+			// Identical to index 50 apart from the first argument. Index 88 likewise matches index 23.
 			list.Add(new TableRow(1, StringTable.f8I33YLLUx(186).ToCharArray(), 16, 2, 152, 0u, 32767u, 0u, 8388352u, 63u, false));
 			list.Add(new TableRow(1, StringTable.f8I33YLLUx(192).ToCharArray(), 16, 2, 156, 0u, 0u, 1536u, 1536u, 9u, false));
 			// 768 + 2 × 256 = 1280.
